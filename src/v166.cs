@@ -1,6 +1,12 @@
 namespace eGO.ValidationTypes.FormVersion.v166{
 public partial class ZMENA_ROZSAHU_OSVEDCENIA_TECHNIKA_EK : global::eGO.Common.Validation.ValidationTypeClasses.ValidationSectionBase
 {
+    private System.Collections.Generic.List<PrvaSekcia> _PrvaSekcia;
+    private System.Collections.Generic.List<SekciaCisloZapisnice> _SekciaCisloZapisnice;
+    private System.Collections.Generic.List<SekciaInformacieOTechnikovi> _SekciaInformacieOTechnikovi;
+    private System.Collections.Generic.List<InformacieOOpravnenejOsobe> _InformacieOOpravnenejOsobe;
+    private System.Collections.Generic.List<AdresaStanicePracoviskaKontroly> _AdresaStanicePracoviskaKontroly;
+    private System.Collections.Generic.List<SekciaRozsahOsvedcenia> _SekciaRozsahOsvedcenia;
     
     /// <summary>
     /// Each section is held as a list, so a form can carry zero, one or several instances of it.
@@ -84,6 +90,7 @@ public partial class ZMENA_ROZSAHU_OSVEDCENIA_TECHNIKA_EK : global::eGO.Common.V
 
 public partial class PrvaSekcia : global::eGO.Common.Validation.ValidationTypeClasses.ValidationSectionBase
 {
+    private string _ZiadostOZmenuRozsahuOsvedceniaTechnikaEmisnejKontroly;
     
     /// <summary>
     /// A single free string for the opening section. No format or length is enforced in this class.
@@ -100,6 +107,9 @@ public partial class PrvaSekcia : global::eGO.Common.Validation.ValidationTypeCl
 
 public partial class SekciaCisloZapisnice : global::eGO.Common.Validation.ValidationTypeClasses.ValidationSectionBase
 {
+    private string _DatumVykonaniaZaverecnejSkusky;
+    private System.Collections.Generic.List<CisloZapisnicePom> _CisloZapisnicePom;
+    private string _DatumVydaniaZapisnice;
     
     /// <summary>
     /// Both dates are kept as strings, not DateTime. Any parsing or range check is left to the
@@ -143,6 +153,7 @@ public partial class SekciaCisloZapisnice : global::eGO.Common.Validation.Valida
 
 public partial class CisloZapisnicePom : global::eGO.Common.Validation.ValidationTypeClasses.ValidationSectionBase
 {
+    private string _CisloZapisnice;
     
     public string CisloZapisnice {
         get {
@@ -156,6 +167,9 @@ public partial class CisloZapisnicePom : global::eGO.Common.Validation.Validatio
 
 public partial class SekciaInformacieOTechnikovi : global::eGO.Common.Validation.ValidationTypeClasses.ValidationSectionBase
 {
+    private System.Collections.Generic.List<SpecifickeInformacieKTechnikovi> _SpecifickeInformacieKTechnikovi;
+    private System.Collections.Generic.List<AdresaTrvBydl> _AdresaTrvBydl;
+    private System.Collections.Generic.List<SekciaMenoPriezvisko> _SekciaMenoPriezvisko;
     
     public System.Collections.Generic.List<SpecifickeInformacieKTechnikovi> SpecifickeInformacieKTechnikovi {
         get {
@@ -187,6 +201,8 @@ public partial class SekciaInformacieOTechnikovi : global::eGO.Common.Validation
 
 public partial class SpecifickeInformacieKTechnikovi : global::eGO.Common.Validation.ValidationTypeClasses.ValidationSectionBase
 {
+    private string _StupenVzdelania;
+    private string _StupenVzdelaniaItemName;
     
     /// <summary>
     /// StupenVzdelania and StupenVzdelaniaItemName are set independently. Nothing in this class
@@ -213,6 +229,20 @@ public partial class SpecifickeInformacieKTechnikovi : global::eGO.Common.Valida
 
 public partial class AdresaTrvBydl : global::eGO.Common.Validation.ValidationTypeClasses.ValidationSectionBase
 {
+    private string _Ulica;
+    private string _PSC;
+    private string _Stat;
+    private string _Okres;
+    private string _StatItemName;
+    private string _OkresNonCodeList;
+    private string _OkresItemName;
+    private string _Obec;
+    private string _Kraj;
+    private System.Collections.Generic.List<SekciaCisloFO> _SekciaCisloFO;
+    private string _ObecNonCodeList;
+    private string _ObecItemName;
+    private string _KrajNonCodeList;
+    private string _KrajItemName;
     
     public string Ulica {
         get {
@@ -354,6 +384,10 @@ public partial class AdresaTrvBydl : global::eGO.Common.Validation.ValidationTyp
 
 public partial class SekciaCisloFO : global::eGO.Common.Validation.ValidationTypeClasses.ValidationSectionBase
 {
+    private string _SupCisloFO;
+    private string _lbl_lomka1;
+    private string _OrientCisloFO;
+    private string _lbl_CisloFO;
     
     public string SupCisloFO {
         get {
@@ -398,6 +432,15 @@ public partial class SekciaCisloFO : global::eGO.Common.Validation.ValidationTyp
 
 public partial class SekciaMenoPriezvisko : global::eGO.Common.Validation.ValidationTypeClasses.ValidationSectionBase
 {
+    private string _DN;
+    private string _RodneCislo;
+    private System.Collections.Generic.List<SekciaMeno> _SekciaMeno;
+    private System.Collections.Generic.List<SekciaTitulPM> _SekciaTitulPM;
+    private string _MN;
+    private System.Collections.Generic.List<SekciaPriezvisko> _SekciaPriezvisko;
+    private System.Collections.Generic.List<SekciaTitulZM> _SekciaTitulZM;
+    private string _MNNonCodeList;
+    private string _MNItemName;
     
     /// <summary>
     /// DN and MN are used as named. Each is a string with no checks in this class.
@@ -497,6 +540,7 @@ public partial class SekciaMenoPriezvisko : global::eGO.Common.Validation.Valida
 
 public partial class SekciaMeno : global::eGO.Common.Validation.ValidationTypeClasses.ValidationSectionBase
 {
+    private string _Meno;
     
     public string Meno {
         get {
@@ -510,6 +554,8 @@ public partial class SekciaMeno : global::eGO.Common.Validation.ValidationTypeCl
 
 public partial class SekciaTitulPM : global::eGO.Common.Validation.ValidationTypeClasses.ValidationSectionBase
 {
+    private string _TitulPM;
+    private string _TitulPMItemName;
     
     public string TitulPM {
         get {
@@ -532,6 +578,7 @@ public partial class SekciaTitulPM : global::eGO.Common.Validation.ValidationTyp
 
 public partial class SekciaPriezvisko : global::eGO.Common.Validation.ValidationTypeClasses.ValidationSectionBase
 {
+    private string _Priezvisko;
     
     public string Priezvisko {
         get {
@@ -545,6 +592,8 @@ public partial class SekciaPriezvisko : global::eGO.Common.Validation.Validation
 
 public partial class SekciaTitulZM : global::eGO.Common.Validation.ValidationTypeClasses.ValidationSectionBase
 {
+    private string _TitulZM;
+    private string _TitulZMItemName;
     
     public string TitulZM {
         get {
@@ -567,6 +616,12 @@ public partial class SekciaTitulZM : global::eGO.Common.Validation.ValidationTyp
 
 public partial class InformacieOpravnenejOsobe : global::eGO.Common.Validation.ValidationTypeClasses.ValidationSectionBase
 {
+    private System.Collections.Generic.List<SkeciaMenoSO> _SkeciaMenoSO;
+    private System.Collections.Generic.List<SekciaTitulPMSO> _SekciaTitulPMSO;
+    private string _TypStatutara;
+    private string _TypStatutaraItemName;
+    private System.Collections.Generic.List<SekciaPriezviskoSO> _SekciaPriezviskoSO;
+    private System.Collections.Generic.List<SekciaTitulZMSO> _SekciaTitulZMSO;
     
     /// <summary>
     /// This is the single-O InformacieOpravnenejOsobe, the statutory person of the company, and it
@@ -633,6 +688,7 @@ public partial class InformacieOpravnenejOsobe : global::eGO.Common.Validation.V
 
 public partial class SkeciaMenoSO : global::eGO.Common.Validation.ValidationTypeClasses.ValidationSectionBase
 {
+    private string _MenoSO;
     
     public string MenoSO {
         get {
@@ -646,6 +702,8 @@ public partial class SkeciaMenoSO : global::eGO.Common.Validation.ValidationType
 
 public partial class SekciaTitulPMSO : global::eGO.Common.Validation.ValidationTypeClasses.ValidationSectionBase
 {
+    private string _TitulPMSO;
+    private string _TitulPMSOItemName;
     
     public string TitulPMSO {
         get {
@@ -668,6 +726,7 @@ public partial class SekciaTitulPMSO : global::eGO.Common.Validation.ValidationT
 
 public partial class SekciaPriezviskoSO : global::eGO.Common.Validation.ValidationTypeClasses.ValidationSectionBase
 {
+    private string _PriezviskoSO;
     
     public string PriezviskoSO {
         get {
@@ -681,6 +740,8 @@ public partial class SekciaPriezviskoSO : global::eGO.Common.Validation.Validati
 
 public partial class SekciaTitulZMSO : global::eGO.Common.Validation.ValidationTypeClasses.ValidationSectionBase
 {
+    private string _TitulZSO;
+    private string _TitulZSOItemName;
     
     /// <summary>
     /// The member is TitulZSO, while its class is SekciaTitulZMSO. Code that looks the member up by
@@ -707,6 +768,20 @@ public partial class SekciaTitulZMSO : global::eGO.Common.Validation.ValidationT
 
 public partial class AdresaStanicePracoviskaKontroly : global::eGO.Common.Validation.ValidationTypeClasses.ValidationSectionBase
 {
+    private string _UlicaPK;
+    private string _PSCPK;
+    private string _StatPK;
+    private string _OkresPK;
+    private string _StatPKItemName;
+    private string _OkresPKNonCodeList;
+    private string _OkresPKItemName;
+    private string _ObecPK;
+    private string _KrajPK;
+    private System.Collections.Generic.List<SekciaCisloPK> _SekciaCisloPK;
+    private string _ObecPKNonCodeList;
+    private string _ObecPKItemName;
+    private string _KrajPKNonCodeList;
+    private string _KrajPKItemName;
     
     /// <summary>
     /// Mirrors AdresaTrvBydl member for member, with a PK suffix. Changes to one address layout are
@@ -845,6 +920,20 @@ public partial class AdresaStanicePracoviskaKontroly : global::eGO.Common.Valida
 
 public partial class AdresaSidlaSpolocnosti : global::eGO.Common.Validation.ValidationTypeClasses.ValidationSectionBase
 {
+    private string _UlicaAS;
+    private string _PSCAS;
+    private string _StatAS;
+    private string _OkresAS;
+    private string _StatASItemName;
+    private string _OkresASNonCodeList;
+    private string _OkresASItemName;
+    private string _ObecAS;
+    private string _KrajAS;
+    private System.Collections.Generic.List<SekciaCisloAS> _SekciaCisloAS;
+    private string _ObecASNonCodeList;
+    private string _ObecASItemName;
+    private string _KrajASNonCodeList;
+    private string _KrajASItemName;
     
     /// <summary>
     /// The company seat address follows the same layout again, with an AS suffix. It is referenced
@@ -979,6 +1068,10 @@ public partial class AdresaSidlaSpolocnosti : global::eGO.Common.Validation.Vali
 
 public partial class SekciaCisloAS : global::eGO.Common.Validation.ValidationTypeClasses.ValidationSectionBase
 {
+    private string _SupCisloAS;
+    private string _lbl_lomkaAS;
+    private string _OrientCisloAS;
+    private string _lbl_CisloAS;
     
     public string SupCisloAS {
         get {
@@ -1019,6 +1112,10 @@ public partial class SekciaCisloAS : global::eGO.Common.Validation.ValidationTyp
 
 public partial class SekciaCisloPK : global::eGO.Common.Validation.ValidationTypeClasses.ValidationSectionBase
 {
+    private string _SupCisloPK;
+    private string _lbl_lomkaPK;
+    private string _OrientCisloPK;
+    private string _lbl_CisloPK;
     
     public string SupCisloPK {
         get {
@@ -1059,6 +1156,9 @@ public partial class SekciaCisloPK : global::eGO.Common.Validation.ValidationTyp
 
 public partial class SpecifickeInformacieKOpravnenejOsobe : global::eGO.Common.Validation.ValidationTypeClasses.ValidationSectionBase
 {
+    private string _StanicaEmisnejKontroly;
+    private string _IdentifikacneCislo;
+    private string _StanicaTechnickejKontrolyItemName;
     
     /// <summary>
     /// StanicaEmisnejKontroly is paired with StanicaTechnickejKontrolyItemName. The two names
@@ -1097,6 +1197,10 @@ public partial class SpecifickeInformacieKOpravnenejOsobe : global::eGO.Common.V
 
 public partial class SekciaIcoDic : global::eGO.Common.Validation.ValidationTypeClasses.ValidationSectionBase
 {
+    private string _ICO;
+    private string _PravnaForma;
+    private string _PravnaFormaItemName;
+    private string _DIC;
     
     /// <summary>
     /// ICO and DIC are strings, which keeps their leading zeros. No checksum or length is enforced
@@ -1141,6 +1245,11 @@ public partial class SekciaIcoDic : global::eGO.Common.Validation.ValidationType
 
 public partial class InformacieOOpravnenejOsobe : global::eGO.Common.Validation.ValidationTypeClasses.ValidationSectionBase
 {
+    private string _NazovSpolocnosti;
+    private System.Collections.Generic.List<SpecifickeInformacieKOpravnenejOsobe> _SpecifickeInformacieKOpravnenejOsobe;
+    private System.Collections.Generic.List<InformacieOpravnenejOsobe> _InformacieOpravnenejOsobe;
+    private System.Collections.Generic.List<AdresaSidlaSpolocnosti> _AdresaSidlaSpolocnosti;
+    private System.Collections.Generic.List<SekciaIcoDic> _SekciaIcoDic;
     
     /// <summary>
     /// The company section combines a name string with four nested lists: station details, the
@@ -1198,6 +1307,10 @@ public partial class InformacieOOpravnenejOsobe : global::eGO.Common.Validation.
 
 public partial class SekciaRozsahOsvedcenia : global::eGO.Common.Validation.ValidationTypeClasses.ValidationSectionBase
 {
+    private string _EmisnySystem;
+    private string _EmisnySystemItemName;
+    private string _DruhPaliv;
+    private string _DruhPalivItemName;
     
     /// <summary>
     /// Each scope value is paired with an ItemName. The pair is set independently and not checked
